@@ -61,8 +61,13 @@ namespace Renlaza.LIC.Business.Util
         {
             get
             {
-                // Yields three lines, e.g. "Error Type :…", "Error Desc :…", "Error Code :…", each
-                // separated by "\n".
+                // Without a LicenseError, the text given to the constructor; otherwise three lines,
+                // e.g. "Error Type :…", "Error Desc :…", "Error Code :…", each separated by "\n".
+                if (this.LicenseError == null)
+                {
+                    return base.Message;
+                }
+
                 return "Error Type :" + this.LicenseError.Errortype + "\nError Desc :" + this.LicenseError.Errorname + "\nError Code :" + this.LicenseError.Errorcode;
             }
         }
